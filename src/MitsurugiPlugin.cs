@@ -1,6 +1,7 @@
 using System.IO;
 using System.Reflection;
 using BepInEx;
+using BepInEx.Logging;
 using HarmonyLib;
 using OtherLoader;
 using UnityEngine;
@@ -11,6 +12,8 @@ namespace SymeVex.Mitsurugi
     [BepInDependency("OtherLoader")]
     public partial class MitsurugiPlugin : BaseUnityPlugin
     {
+        internal static string BasePath;
+        internal new static ManualLogSource Logger;
         static MitsurugiPlugin()
         {
             // Folder containing this plugin's DLL.
